@@ -8,7 +8,7 @@ namespace HookMouse2
 {
     class ConfigApp
     {
-        public static string fileConfName = @"\ScreenMagnifying.xml";
+        public static string fileConfName = Path.DirectorySeparatorChar + "ScreenMagnifying.xml";
         public static class Conf
         {
             public static int offsetCursorX = 140;
@@ -71,7 +71,7 @@ namespace HookMouse2
             Conf.cbCursorType = getConfValue(conf, "cbCursorType", 1);
             Conf.onHide = getConfValue(conf, "onHide", true);
         }
-        public static void saveConf(string fileConf, string[] arr)
+        public static void saveConf(string fileConf, params string[] arr)
         {
             XmlDocument doc = new XmlDocument();
             if (!File.Exists(fileConf))
