@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.Drawing;
 using System.IO;
 using System.Linq;
@@ -257,6 +258,32 @@ namespace ScreenMagnifying.Tests
             autoRun.Checked = false;
             using (RegistryKey key = Registry.CurrentUser.OpenSubKey(runKey))
                 Assert.Null(key.GetValue("MyApp"));
+        }
+
+        [Fact]
+        public void helpLabelOpensItsPage()
+        {
+            string dir = Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString());
+            string opened = Path.Combine(dir, "opened");
+            Directory.CreateDirectory(dir);
+            File.WriteAllText(Path.Combine(dir, "xdg-open"), "#!/bin/sh\necho \"$1\" > " + opened + "\n");
+            Process.Start("chmod", "+x " + Path.Combine(dir, "xdg-open")).WaitForExit();
+            string path = Environment.GetEnvironmentVariable("PATH");
+            Environment.SetEnvironmentVariable("PATH", dir + ":" + path);
+            try
+            {
+                FormConf formConf = openSettings(start());
+                Label label = find<Label>(formConf, "label20");
+                typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(label, new object[] { EventArgs.Empty });
+
+                for (int i = 0; i < 100 && !File.Exists(opened); i++) Thread.Sleep(50);
+                Assert.Equal("http://magnifier-forum.example/forum2/viewtopic.php?f=11&t=252&p=783#p783", File.ReadAllText(opened).Trim());
+            }
+            finally
+            {
+                Environment.SetEnvironmentVariable("PATH", path);
+                Directory.Delete(dir, true);
+            }
         }
     }
 }
