@@ -9,4 +9,4 @@ set -e
 stubs=$(cd "$(dirname "$0")" && pwd)
 mkdir -p "$HOME/.mono/registry/CurrentUser/software/microsoft/windows/currentversion/run" "$stubs/obj"
 gcc -shared -fPIC -o "$stubs/obj/shell-open.so" "$stubs/shell-open.c" -ldl
-LD_PRELOAD="$stubs/obj/shell-open.so" exec "$@"
+LD_LIBRARY_PATH="$stubs/obj${LD_LIBRARY_PATH:+:$LD_LIBRARY_PATH}" LD_PRELOAD=shell-open.so exec "$@"
