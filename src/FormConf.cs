@@ -148,7 +148,7 @@ namespace HookMouse2
             try
             {
                 наУровнеМышиToolStripMenuItem.Enabled = (offsetCross.Value != Math.Round(Math.Abs(offsetFormX.Value) / zoom.Value));
-                серединаОкнаToolStripMenuItem.Enabled = (offsetCross.Value != Math.Round((widthForm.Value / zoom.Value) / 2 - curLenSide.Value / 2));
+                серединаОкнаToolStripMenuItem.Enabled = (offsetCross.Value != Math.Round((widthForm.Value / zoom.Value) / 2));
             }
             catch
             {

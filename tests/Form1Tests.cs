@@ -228,6 +228,12 @@ namespace ScreenMagnifying.Tests
 
             zoom.Value = 6;
             find<NumericUpDown>(formConf, "widthForm").Value = 600;
+            // пункт меню «Указатель в середине окна» гаснет, когда сдвиг уже такой
+            var middle = (ToolStripMenuItem)typeof(FormConf).GetField("серединаОкнаToolStripMenuItem", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(formConf);
+            find<CheckBox>(formConf, "chkFloatCursorX").Checked = false;
+            middle.PerformClick();
+            Assert.Equal(50, find<NumericUpDown>(formConf, "offsetCross").Value);
+            Assert.False(middle.Enabled);
             formConf.Close();
 
             Assert.Equal(6, ConfigApp.Conf.zoom);
