@@ -22,6 +22,14 @@ namespace HookMouse2
             ActionDataDelegat.EventHandler = formAction_Event;
         }
 
+        /// <summary>
+        /// Окно лупы появляется, не забирая фокус у окна, в котором работает пользователь
+        /// </summary>
+        protected override bool ShowWithoutActivation
+        {
+            get { return true; }
+        }
+
         private void Form1_Load(object sender, EventArgs e)
         {
             loadConf();
