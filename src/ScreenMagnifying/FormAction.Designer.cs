@@ -41,7 +41,7 @@ namespace ScreenMagnifying
             this.bOnOff.TabStop = false;
             this.toolTip1.SetToolTip(this.bOnOff, "Вкл/Выкл окна лупы");
             this.bOnOff.UseVisualStyleBackColor = false;
-            this.bOnOff.Click += new System.EventHandler(this.button1_Click);
+            this.bOnOff.Click += new System.EventHandler(this.bOnOff_Click);
             this.bOnOff.MouseMove += new System.Windows.Forms.MouseEventHandler(this.bClose_MouseMove);
             // 
             // iList
@@ -70,7 +70,7 @@ namespace ScreenMagnifying
             this.bClose.TabStop = false;
             this.toolTip1.SetToolTip(this.bClose, "Закрыть приложение");
             this.bClose.UseVisualStyleBackColor = false;
-            this.bClose.Click += new System.EventHandler(this.button2_Click);
+            this.bClose.Click += new System.EventHandler(this.bClose_Click);
             this.bClose.MouseEnter += new System.EventHandler(this.bClose_MouseEnter);
             this.bClose.MouseLeave += new System.EventHandler(this.bClose_MouseLeave);
             this.bClose.MouseMove += new System.Windows.Forms.MouseEventHandler(this.bClose_MouseMove);
@@ -88,7 +88,7 @@ namespace ScreenMagnifying
             this.bAutoHide.TabStop = false;
             this.toolTip1.SetToolTip(this.bAutoHide, "Вкл/Выкл скрытие лупы по таймеру");
             this.bAutoHide.UseVisualStyleBackColor = false;
-            this.bAutoHide.Click += new System.EventHandler(this.button3_Click);
+            this.bAutoHide.Click += new System.EventHandler(this.bAutoHide_Click);
             this.bAutoHide.MouseMove += new System.Windows.Forms.MouseEventHandler(this.bClose_MouseMove);
             // 
             // bMinimize
@@ -104,7 +104,7 @@ namespace ScreenMagnifying
             this.bMinimize.TabStop = false;
             this.toolTip1.SetToolTip(this.bMinimize, "Закрыть панель");
             this.bMinimize.UseVisualStyleBackColor = false;
-            this.bMinimize.Click += new System.EventHandler(this.button4_Click);
+            this.bMinimize.Click += new System.EventHandler(this.bMinimize_Click);
             this.bMinimize.MouseEnter += new System.EventHandler(this.bMinimize_MouseEnter);
             this.bMinimize.MouseLeave += new System.EventHandler(this.bMinimize_MouseLeave);
             this.bMinimize.MouseMove += new System.Windows.Forms.MouseEventHandler(this.bClose_MouseMove);

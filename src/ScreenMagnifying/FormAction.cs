@@ -18,7 +18,7 @@ namespace ScreenMagnifying
             HookMouse2.ActionDataDelegat.EventHandler(action, true);
         }
 
-        private void button1_Click(object sender, EventArgs e)
+        private void bOnOff_Click(object sender, EventArgs e)
         {
             action = "on_off";
             HookMouse2.ActionData.onOff = !HookMouse2.ActionData.onOff;
@@ -26,7 +26,7 @@ namespace ScreenMagnifying
             this.tFadeOut.Start();
         }
 
-        private void button3_Click(object sender, EventArgs e)
+        private void bAutoHide_Click(object sender, EventArgs e)
         {
             action = "auto_hide";
             HookMouse2.ActionData.autoHide = !HookMouse2.ActionData.autoHide;
@@ -34,13 +34,13 @@ namespace ScreenMagnifying
             this.tFadeOut.Start();
         }
 
-        private void button4_Click(object sender, EventArgs e)
+        private void bMinimize_Click(object sender, EventArgs e)
         {
             action = "minimized";
             this.tFadeOut.Start();
         }
 
-        private void button2_Click(object sender, EventArgs e)
+        private void bClose_Click(object sender, EventArgs e)
         {
             action = "close";
             this.tFadeOut.Start();
