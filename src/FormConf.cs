@@ -195,7 +195,7 @@ namespace HookMouse2
             chgOffsetCross();
         }
 
-        private void середнаОкнаToolStripMenuItem_Click(object sender, EventArgs e)
+        private void серединаОкнаToolStripMenuItem_Click(object sender, EventArgs e)
         {
             setNum(offsetCross, Math.Round(widthForm.Value / Zoom / 2));
         }
@@ -1124,7 +1124,7 @@ namespace HookMouse2
             this.серединаОкнаToolStripMenuItem.Name = "серединаОкнаToolStripMenuItem";
             this.серединаОкнаToolStripMenuItem.Size = new System.Drawing.Size(225, 22);
             this.серединаОкнаToolStripMenuItem.Text = "Указатель в середине окна";
-            this.серединаОкнаToolStripMenuItem.Click += new System.EventHandler(this.середнаОкнаToolStripMenuItem_Click);
+            this.серединаОкнаToolStripMenuItem.Click += new System.EventHandler(this.серединаОкнаToolStripMenuItem_Click);
             // 
             // cmCalcWidth
             // 
