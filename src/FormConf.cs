@@ -56,9 +56,7 @@ namespace HookMouse2
 
         public void saveConfig(string fileConf)
         {
-            string xmlFile = fileConf;
-
-            ConfigApp.saveConf(xmlFile, "Width", this.widthForm.Value.ToString(),
+            ConfigApp.saveConf(fileConf, "Width", this.widthForm.Value.ToString(),
                  "Height", this.heightForm.Value.ToString(),
                  "zoom", this.zoom.Value.ToString(),
                  "offsetCursorX", this.offsetCross.Value.ToString(),
@@ -91,7 +89,7 @@ namespace HookMouse2
 
         private void FormConf_Shown(object sender, EventArgs e)
         {
-            this.autoRun.Checked = rkApp.GetValue("MyApp") != null ? true : false;
+            this.autoRun.Checked = rkApp.GetValue("MyApp") != null;
 
             ConfigApp.loadConf(Application.StartupPath + ConfigApp.fileConfName);
                 this.chkFloatCursorX.Checked = ConfigApp.Conf.chkFloatCursorX;
@@ -170,7 +168,7 @@ namespace HookMouse2
         private void autoRun_CheckedChanged(object sender, EventArgs e)
         {
             if (autoRun.Checked)
-                rkApp.SetValue("MyApp", Application.ExecutablePath.ToString());
+                rkApp.SetValue("MyApp", Application.ExecutablePath);
             else rkApp.DeleteValue("MyApp", false);
         }
 

@@ -80,7 +80,6 @@ namespace HookMouse2
             }
             doc.Load(fileConf);
 
-            XmlNodeList _nodeList = doc.GetElementsByTagName("programs");
             XmlElement conf = (XmlElement)doc.GetElementsByTagName("conf")[0];
 
             if (conf == null)   //если не задан
@@ -116,7 +115,7 @@ namespace HookMouse2
             
             try
             {
-                value = Convert.ToString(conf.GetAttribute(elem));
+                value = conf.GetAttribute(elem);
 
                 if (value == "" || value == null)
                 {
